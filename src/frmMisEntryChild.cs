@@ -54,6 +54,9 @@ namespace eFundSolution
             dt = this.misDataSet.Tables["MIS"];
             
             currentRecord = 0; totalRecord = dt.Rows.Count;
+            // Mono's ComboBox drops its selection as each bound row is added, so the picker is put
+            // back on the binding's current row.
+            cboAppNumb.SelectedIndex = transactBindingSource.Position;
             // The transaction picker is enabled only when the bound list gave it a value, so an
             // empty Transact table leaves it disabled.
             if (cboAppNumb.Text == "") { cboAppNumb.Enabled = false; } else { cboAppNumb.Enabled = true; }
@@ -139,12 +142,12 @@ namespace eFundSolution
                 string chequeNumb = rfnd["ChequeNo"].ToString();
                 string ddNumb = rfnd["DDNo"].ToString();
                 // A cheque number wins; the DD number is shown only when no cheque number is
-                // stored, and if both are empty the box keeps its earlier text.
+                // stored, and if both are empty the box is emptied.
                 if (chequeNumb != "")
                 {
                     txtChequeNumb.Text = chequeNumb;
                 }//End of if checqueNumb null
-                else if (ddNumb != "")
+                else
                 {
                     txtChequeNumb.Text = ddNumb;
                 }//End of if DD is null
@@ -336,11 +339,12 @@ namespace eFundSolution
 
         /// <summary>
         /// Any loss of focus closes the form, so switching to another MDI child or window discards
-        /// unsaved input.
+        /// unsaved input. Mono raises Deactivate again while the form closes, after hiding it, and
+        /// a second Close there fails, so only a shown form is closed.
         /// </summary>
         private void frmMisEntryChild_Deactivate(object sender, EventArgs e)
         {
-            this.Close();
+            if (this.Visible) { this.Close(); }
         }//End of frm deactivate Mis
 
         /// <summary>
@@ -427,6 +431,7 @@ namespace eFundSolution
                     this.Cursor = Cursors.Default;
                     MessageBox.Show("Data has been saved successfully!", "Record Saved",
                            MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    lblMessage.Text = "Records Saved Successfully!";
 
 
                 }//End of try
@@ -443,11 +448,8 @@ namespace eFundSolution
                 {
                     MessageBox.Show(e1.ToString());
                 }//End of catch exceptions
-                // These lines run after both success and failure, so the label reads "Records
-                // Saved Successfully!" even after a caught error.
                 pbarMis.Visible = false;
                 lblMessage.Visible = true;
-                lblMessage.Text = "Records Saved Successfully!";
                 this.Cursor = Cursors.Default;
 
                 this.txtMonth.Clear();
@@ -534,7 +536,6 @@ namespace eFundSolution
             string dt1 = dtpDate.Text;
             try
             {
-                txtBoSlNo.Text = dt.Rows[currentRecord]["BOSLNo"].ToString();
                 cboAppNumb.Text = dt.Rows[currentRecord]["AppNumber"].ToString();
                 txtClientName.Text = dt.Rows[currentRecord]["CName"].ToString();
                 txtSBroker.Text = dt.Rows[currentRecord]["SBName"].ToString();
@@ -556,6 +557,8 @@ namespace eFundSolution
                 // bad date lands in the catch below.
                 dtpDate.Text = dt.Rows[currentRecord]["Date"].ToString();
                 txtMonth.Text = dt.Rows[currentRecord]["Months"].ToString();
+                // The serial is set after the month, whose TextChanged handler writes a new one.
+                txtBoSlNo.Text = dt.Rows[currentRecord]["BOSLNo"].ToString();
                 if (dt1 != "")
                 { dtpDate.Checked = true; }
 
