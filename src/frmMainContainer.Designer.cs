@@ -28,7 +28,7 @@ namespace eFundSolution
             this.mnuReports});
             this.mnsMain.Location = new System.Drawing.Point(0, 0);
             this.mnsMain.Name = "mnsMain";
-            this.mnsMain.Size = new System.Drawing.Size(1140, 24);
+            this.mnsMain.Size = new System.Drawing.Size(1160, 24);
             this.mnsMain.TabIndex = 0;
             // 
             // mnuMisEntry
@@ -47,7 +47,7 @@ namespace eFundSolution
             // 
             // frmMainContainer
             // 
-            this.ClientSize = new System.Drawing.Size(1140, 745);
+            this.ClientSize = new System.Drawing.Size(1160, 765);
             this.Controls.Add(this.mnsMain);
             this.IsMdiContainer = true;
             this.MainMenuStrip = this.mnsMain;

@@ -34,6 +34,7 @@ namespace eFundSolution
         {
             InitializeComponent();
             this.MdiParent = parent;
+            DateTimePickerCloseUp.Attach(this.dtpDate);
         }
 
         

@@ -71,11 +71,11 @@ namespace eFundSolution.Tests
         }
 
         /// <summary>
-        /// Raises a protected On... method, as the control does when the user acts on it.
+        /// Calls a method that the control runs itself when the user acts on it, such as OnKeyPress.
         /// </summary>
-        public static void Raise(Control control, string method, EventArgs e)
+        public static void Call(Control control, string method, params object[] arguments)
         {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, arguments);
         }
 
         /// <summary>

@@ -48,18 +48,22 @@ namespace eFundSolution.Tests
             return Driver.Find<Control>(form, name).Text;
         }
 
+        /// <summary>
+        /// Opens the picker's calendar and closes it on the date, as Mono's picker does on a click.
+        /// </summary>
         static void PickDate(Form form, DateTime date)
         {
             DateTimePicker picker = Driver.Find<DateTimePicker>(form, "dtpDate");
+            Driver.Call(picker, "DropDownMonthCalendar");
             picker.Value = date;
-            Driver.Raise(picker, "OnCloseUp", EventArgs.Empty);
+            Driver.Call(picker, "HideMonthCalendar");
         }
 
         static void PickTransaction(Form form, string tranNumber)
         {
             ComboBox picker = Driver.Find<ComboBox>(form, "cboAppNumb");
             picker.SelectedIndex = picker.FindStringExact(tranNumber);
-            Driver.Raise(picker, "OnDropDownClosed", EventArgs.Empty);
+            Driver.Call(picker, "OnDropDownClosed", EventArgs.Empty);
         }
 
         static object SavedValue(string column, string serial)
@@ -159,20 +163,20 @@ namespace eFundSolution.Tests
             TextBox uf = Driver.Find<TextBox>(entry, "txtUfminus");
 
             KeyPressEventArgs letter = new KeyPressEventArgs('a');
-            Driver.Raise(uf, "OnKeyPress", letter);
+            Driver.Call(uf, "OnKeyPress", letter);
             Assert.IsTrue(letter.Handled);
             ToolTip tip = (ToolTip)typeof(frmMisEntryChild).GetField("toolTipMis", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(entry);
             Control tipWindow = (Control)typeof(ToolTip).GetField("tooltip_window", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tip);
             StringAssert.StartsWith("Letters are not allowed.", tipWindow.Text);
             KeyPressEventArgs digit = new KeyPressEventArgs('5');
-            Driver.Raise(uf, "OnKeyPress", digit);
+            Driver.Call(uf, "OnKeyPress", digit);
             Assert.IsFalse(digit.Handled);
 
             ErrorProvider errors = (ErrorProvider)typeof(frmMisEntryChild).GetField("errorProviderMisEntry", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(entry);
-            Driver.Raise(uf, "OnValidating", new CancelEventArgs());
+            Driver.Call(uf, "OnValidating", new CancelEventArgs());
             Assert.AreEqual("Field is blank.", errors.GetError(uf));
             uf.Text = "50";
-            Driver.Raise(uf, "OnValidating", new CancelEventArgs());
+            Driver.Call(uf, "OnValidating", new CancelEventArgs());
             Assert.AreEqual("", errors.GetError(uf));
         }
 
