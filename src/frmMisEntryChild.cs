@@ -340,8 +340,8 @@ namespace eFundSolution
 
         /// <summary>
         /// Any loss of focus closes the form, so switching to another MDI child or window discards
-        /// unsaved input. Mono raises Deactivate again while the form closes, after hiding it, and
-        /// a second Close there fails, so only a shown form is closed.
+        /// unsaved input. Mono also raises Deactivate while the form closes, after hiding it, and a
+        /// second Close there fails, so only a shown form is closed.
         /// </summary>
         private void frmMisEntryChild_Deactivate(object sender, EventArgs e)
         {
