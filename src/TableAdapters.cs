@@ -27,7 +27,7 @@ namespace eFundSolution
             set { this.clearBeforeFill = value; }
         }
 
-        public virtual int Fill(DataTable dataTable)
+        public int Fill(DataTable dataTable)
         {
             if (this.ClearBeforeFill == true)
             {
