@@ -80,7 +80,7 @@ namespace eFundSolution.misDataSetTableAdapters
     public class MISTableAdapter : EfundTableAdapter
     {
         public MISTableAdapter()
-            : base("SELECT [Date], Months, Number, BOSlNo, AppNumber, CName, SBName, Cheque_OR_DD, FundName, FundScheme, Amount, EntryLoad, BrokerageRecieved, UFC_plusPercent, Recievable, ServiceTax, NetAfterST, UFS_minusPercent, Payable, OtherExpenses, Profit FROM MIS")
+            : base("")
         {
             SqlConnection connection = this.adapter.SelectCommand.Connection;
             this.adapter.InsertCommand = new SqlCommand("", connection);
@@ -97,6 +97,7 @@ namespace eFundSolution.misDataSetTableAdapters
                 this.adapter.InsertCommand.Parameters.Add("@" + column.ColumnName, SqlDbType.VarChar, column.MaxLength, column.ColumnName);
                 this.adapter.UpdateCommand.Parameters.Add("@" + column.ColumnName, SqlDbType.VarChar, column.MaxLength, column.ColumnName);
             }//End of foreach column
+            this.adapter.SelectCommand.CommandText = "SELECT " + names + " FROM MIS";
             this.adapter.InsertCommand.CommandText = "INSERT INTO MIS (" + names + ") VALUES (" + values + ")";
             this.adapter.UpdateCommand.CommandText = "UPDATE MIS SET " + sets + " WHERE BOSlNo = @Original_BOSlNo";
 
