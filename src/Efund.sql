@@ -31,6 +31,6 @@ CREATE TABLE MIS (
     ServiceTax varchar(20),
     NetAfterST varchar(20),
     UFS_minusPercent varchar(20),
-    Payable varchar(10),
+    Payable varchar(20),
     OtherExpenses varchar(20),
     Profit varchar(20));

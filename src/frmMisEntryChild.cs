@@ -22,8 +22,8 @@ namespace eFundSolution
         /// </summary>
         int currentRecord = 0, totalRecord;
         /// <summary>
-        /// Number holds the row count taken when the month was filled, and is stored in the
-        /// "Number" column of a new row; showNumb is one more and becomes the serial suffix.
+        /// Number holds the row count taken when the month was filled; showNumb is one more,
+        /// becomes the serial suffix and is stored in the "Number" column of a new row.
         /// </summary>
         int Number, showNumb, count;
         DataTable dt;
@@ -118,9 +118,9 @@ namespace eFundSolution
             
                tNumber = cboAppNumb.Text;
 
+            SqlConnection c = new SqlConnection(ConfigurationManager.ConnectionStrings["eFundSolution.Properties.Settings.EfundConnectionString"].ConnectionString);
             try
             {
-                SqlConnection c = new SqlConnection(ConfigurationManager.ConnectionStrings["eFundSolution.Properties.Settings.EfundConnectionString"].ConnectionString);
                 c.Open();
 
                 string sqlQuery = "Select TranNumber,CName,SBName,FundName,SchemeName,Amount,ChequeNo,DDNo where TranNumber = @val";
@@ -153,11 +153,10 @@ namespace eFundSolution
                     txtChequeNumb.Text = ddNumb;
                 }//End of if DD is null
                 
-
-                c.Close();
-                
             }//End of try autofill
             catch (Exception ex) { MessageBox.Show(ex.ToString()); }
+            // The connection is closed whether or not the transaction was found.
+            finally { c.Close(); }
             
         }// End of combobox -cboAppNumb
 
@@ -201,14 +200,14 @@ namespace eFundSolution
         }//End of Month focus txtbox txtMonth
 
         /// <summary>
-        /// First step of the chain. The amount is parsed as a whole number; text such as "10000.50"
-        /// makes int.Parse throw here. For 10000: 2.25% is 225, leaving 9775 as brokerage.
+        /// First step of the chain. The amount is parsed as a number, so "10000.50" works as well as
+        /// a whole amount. For 10000: 2.25% is 225, leaving 9775 as brokerage.
         /// </summary>
         private void txtAmount_TextChanged(object sender, EventArgs e)
         {
             if (txtAmount.Text != "")
             {
-                int amt = int.Parse(txtAmount.Text.ToString());
+                double amt = Convert.ToDouble(txtAmount.Text.ToString());
                 double entLPercent = (amt * 2.25)/100;
                 double brokg = amt - entLPercent;
                 txtBrokerage.Text = brokg.ToString();
@@ -268,7 +267,9 @@ namespace eFundSolution
             if (txtUfminus.Text!="")
             {
                 //does not have an affect if UFC- is not inserted, bc txtUfC- will be enabled only after Brokerage is shown.
-                double Ufcminus = Convert.ToDouble(txtUfminus.Text.ToString());
+                double Ufcminus;
+                // Text that is not a number yet, such as "." while ".5" is typed, gives no payable.
+                if (!double.TryParse(txtUfminus.Text.ToString(), out Ufcminus)) { return; }
                 double brokage = Convert.ToDouble(txtBrokerage.Text.ToString());
                 double BrokCalc = (brokage * Ufcminus) / 100;
                 txtPayable.Text = BrokCalc.ToString();
@@ -409,7 +410,7 @@ namespace eFundSolution
                 pbarMis.PerformStep();
 
                 // With no saved rows the new row is numbered 1; otherwise it takes the row count
-                // read when the month was filled.
+                // read when the month was filled plus one, as its serial does.
                 if (totalRecord == 0)
                 {
                     int count = 1;
@@ -417,7 +418,7 @@ namespace eFundSolution
                 }//End of if totalRecord==0
                 else
                 {
-                    dr["Number"] = Number;
+                    dr["Number"] = showNumb;
                 }
                 pbarMis.PerformStep();
 
@@ -443,11 +444,19 @@ namespace eFundSolution
                     pbarMis.Visible = false;
                     lblMessage.Text = "Duplicate records with same Transaction number are not allowed!";
                     this.Cursor = Cursors.Default;
-
+                    // The entered fields are kept, so that the entry can be corrected and saved.
+                    return;
                 }//End of catch for Primary constraints
                 catch (Exception e1)
                 {
+                    // The row the database refused is taken out of dt again, so the next save does
+                    // not send it once more; the entered fields are kept.
+                    this.misDataSet.RejectChanges();
                     MessageBox.Show(e1.ToString());
+                    pbarMis.Visible = false;
+                    lblMessage.Visible = false;
+                    this.Cursor = Cursors.Default;
+                    return;
                 }//End of catch exceptions
                 pbarMis.Visible = false;
                 lblMessage.Visible = true;
@@ -728,10 +737,13 @@ namespace eFundSolution
                     dr.Delete();
                     this.mISTableAdapter.Update(this.misDataSet);
                     this.misDataSet.AcceptChanges();
+                    totalRecord--;
                     lblMessage.Text = "Records Deleted.";
                 }//End of try
                 catch (Exception ex)
                 {
+                    // A delete the database refused is undone, so the row stays in dt and in the count.
+                    this.misDataSet.RejectChanges();
                     MessageBox.Show("No record found for delete.\n\nSystem Error Report:" + ex.Message, "No Record Found",
                         MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }//End of catch
@@ -765,8 +777,7 @@ namespace eFundSolution
                 else
                 {
                     // After a delete the view moves to the new last row. With 5 rows, totalRecord
-                    // becomes 4 and row index 3 is shown.
-                    totalRecord--;
+                    // became 4 and row index 3 is shown.
                     currentRecord = totalRecord - 1;
 
                     FillControls();

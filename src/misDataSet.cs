@@ -584,7 +584,7 @@ namespace eFundSolution
                 this.columnServiceTax.MaxLength = 20;
                 this.columnNetAfterST.MaxLength = 20;
                 this.columnUFS_minusPercent.MaxLength = 20;
-                this.columnPayable.MaxLength = 10;
+                this.columnPayable.MaxLength = 20;
                 this.columnOtherExpenses.MaxLength = 20;
                 this.columnProfit.MaxLength = 20;
             }

@@ -153,6 +153,11 @@ namespace eFundSolution.Tests
             Driver.Find<TextBox>(entry, "txtUfminus").Text = "";
             Assert.AreEqual("", Text(entry, "txtPayable"));
             Assert.AreEqual("", Text(entry, "txtProfit"));
+
+            Driver.Find<TextBox>(entry, "txtUfminus").Text = ".";
+            Assert.AreEqual("", Text(entry, "txtPayable"));
+            Driver.Find<TextBox>(entry, "txtUfminus").Text = ".5";
+            Assert.AreEqual("48.875", Text(entry, "txtPayable"));
         }
 
         [Test]
@@ -223,6 +228,30 @@ namespace eFundSolution.Tests
             CollectionAssert.AreEqual(new string[] { "Error During Saving" }, Driver.Answering("OK", delegate { Driver.Click(entry, "btnSubmit"); }));
             Assert.AreEqual("Duplicate records with same Transaction number are not allowed!", Text(entry, "lblMessage"));
             Assert.AreEqual("TST1", SavedValue("AppNumber", "March.3"));
+            Assert.AreEqual("March.3", Text(entry, "txtBoSlNo"));
+            Assert.AreEqual("Test Client 2", Text(entry, "txtClientName"));
+            Assert.AreEqual("50", Text(entry, "txtUfminus"));
+        }
+
+        [Test]
+        public void Submit_RefusedByDatabase_KeepsEntry_AndNextSaveWorks()
+        {
+            frmMisEntryChild entry = OpenEntry();
+            PickDate(entry, March);
+            PickTransaction(entry, "TST2");
+            Driver.Find<TextBox>(entry, "txtUfminus").Text = "50";
+            SaveRow("March.1");
+
+            Assert.AreEqual(1, Driver.Answering("OK", delegate { Driver.Click(entry, "btnSubmit"); }).Count);
+            Assert.AreEqual("March.1", Text(entry, "txtBoSlNo"));
+            Assert.AreEqual("Test Client 2", Text(entry, "txtClientName"));
+            Assert.AreEqual("50", Text(entry, "txtUfminus"));
+            Assert.AreEqual("TST1", SavedValue("AppNumber", "March.1"));
+
+            PickDate(entry, new DateTime(2026, 4, 2));
+            Assert.AreEqual("April.1", Text(entry, "txtBoSlNo"));
+            CollectionAssert.AreEqual(new string[] { "Record Saved" }, Driver.Answering("OK", delegate { Driver.Click(entry, "btnSubmit"); }));
+            Assert.AreEqual("TST2", SavedValue("AppNumber", "April.1"));
         }
 
         [Test]
@@ -248,12 +277,15 @@ namespace eFundSolution.Tests
             SaveRow("April.7");
             SaveRow("June.8");
             SaveRow("May.9");
+            Driver.Scalar("UPDATE MIS SET Amount = '10000.5' WHERE BOSlNo = 'June.8'");
             frmMisEntryChild entry = OpenEntry();
             Driver.Click(entry, "btnEdit");
             Assert.IsTrue(Driver.Find<GroupBox>(entry, "gboEdit").Enabled);
 
-            Driver.Click(entry, "btnNext");
+            CollectionAssert.IsEmpty(Driver.Answering("OK", delegate { Driver.Click(entry, "btnNext"); }));
             Assert.AreEqual("June.8", Text(entry, "txtBoSlNo"));
+            Assert.AreEqual("10000.5", Text(entry, "txtAmount"));
+            Assert.AreEqual("4789.75", Text(entry, "txtProfit"));
             Assert.AreEqual("March", Text(entry, "txtMonth"));
             Assert.AreEqual("Test Client 1", Text(entry, "txtClientName"));
             Driver.Click(entry, "btnNext");
@@ -278,6 +310,11 @@ namespace eFundSolution.Tests
             Assert.AreEqual("3910", SavedValue("Payable", "June.8"));
             Assert.AreEqual("50", SavedValue("UFS_minusPercent", "April.7"));
             Assert.AreEqual(2L, Convert.ToInt64(Driver.Scalar("SELECT COUNT(*) FROM MIS WHERE AppNumber LIKE 'TST%'")));
+
+            Driver.Click(entry, "btnEdit");
+            Driver.Find<TextBox>(entry, "txtUfminus").Text = "33.3333";
+            CollectionAssert.AreEqual(new string[] { "Updated" }, Driver.Answering("OK", delegate { Driver.Click(entry, "btnUpdate"); }));
+            Assert.AreEqual(Text(entry, "txtPayable"), SavedValue("Payable", "June.8"));
         }
 
         [Test]
