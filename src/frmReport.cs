@@ -489,7 +489,7 @@ namespace eFundSolution
 
                     TableLogOnInfo L = new TableLogOnInfo();
                     // A new ReportDocument is made on each click and replaces the previous viewer
-                    // source.
+                    // source, which is closed first so that its engine job is released.
                     ReportDocument rpt = new ReportDocument();
 
                     //create report
@@ -522,10 +522,12 @@ namespace eFundSolution
                     // The report source is set first and the parameter values are set right after
                     // it. The viewer then prompts for nothing, because the parameter is already
                     // filled from the field captured on this click.
+                    if (crystalReportViewer1.ReportSource != null) { ((ReportDocument)crystalReportViewer1.ReportSource).Close(); }
                     crystalReportViewer1.ReportSource = rpt;
 
                     setReportsClient();
                     this.Cursor = Cursors.Default;
+                    lblMessage.Visible = false;
                 }
                 else
                 {
@@ -535,10 +537,10 @@ namespace eFundSolution
             }
             catch (Exception ex)
             {
-                // The cursor is restored here, but lblMessage stays visible with its wait text
-                // after a failure.
+                // The cursor is restored and the wait message hidden after a failure too.
                 MessageBox.Show(ex.ToString());
                 this.Cursor = Cursors.Default;
+                lblMessage.Visible = false;
             }
         }
 
@@ -578,10 +580,12 @@ namespace eFundSolution
 
                     tbl.ApplyLogOnInfo(L);
 
+                    if (crystalReportViewer1.ReportSource != null) { ((ReportDocument)crystalReportViewer1.ReportSource).Close(); }
                     crystalReportViewer1.ReportSource = rpt;
 
                     setReportsBroker();
                     this.Cursor = Cursors.Default;
+                    lblMessage.Visible = false;
                 }
                 else
                 {
@@ -593,6 +597,7 @@ namespace eFundSolution
             {
                 MessageBox.Show(ex.ToString());
                 this.Cursor = Cursors.Default;
+                lblMessage.Visible = false;
             }
         }
 
@@ -632,10 +637,12 @@ namespace eFundSolution
 
                     tbl.ApplyLogOnInfo(L);
 
+                    if (crystalReportViewer1.ReportSource != null) { ((ReportDocument)crystalReportViewer1.ReportSource).Close(); }
                     crystalReportViewer1.ReportSource = rpt;
 
                     setReportsTrans();
                     this.Cursor = Cursors.Default;
+                    lblMessage.Visible = false;
                 }
                 else
                 {
@@ -647,6 +654,7 @@ namespace eFundSolution
             {
                 MessageBox.Show(ex.ToString());
                 this.Cursor = Cursors.Default;
+                lblMessage.Visible = false;
             }
         }
 
@@ -693,10 +701,12 @@ namespace eFundSolution
 
                     tbl.ApplyLogOnInfo(L);
 
+                    if (crystalReportViewer1.ReportSource != null) { ((ReportDocument)crystalReportViewer1.ReportSource).Close(); }
                     crystalReportViewer1.ReportSource = rpt;
 
                     setReportsMis();
                     this.Cursor = Cursors.Default;
+                    lblMessage.Visible = false;
                 }
                 else
                 {
@@ -708,6 +718,7 @@ namespace eFundSolution
             {
                 MessageBox.Show(ex.ToString());
                 this.Cursor = Cursors.Default;
+                lblMessage.Visible = false;
             }
         }
 

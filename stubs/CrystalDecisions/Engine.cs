@@ -1,6 +1,7 @@
 // Stand-in for the Crystal Reports engine (CrystalDecisions.CrystalReports.Engine): it renders
-// nothing. A report document only checks that its .rpt file exists and keeps the logon that is
-// applied to its table, so that the stand-in viewer can show what the report was given.
+// nothing. A report document only checks that its .rpt file exists, keeps the logon that is
+// applied to its table, so that the stand-in viewer can show what the report was given, and
+// unloads its file on Close.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -30,6 +31,14 @@ namespace CrystalDecisions.CrystalReports.Engine
                 throw new FileNotFoundException("Load report failed: the report file was not found.", filename);
             }
             this.fileName = filename;
+        }
+
+        /// <summary>
+        /// Unloads the report: the document names no report file until it is loaded again.
+        /// </summary>
+        public void Close()
+        {
+            this.fileName = null;
         }
     }
 
