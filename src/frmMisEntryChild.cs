@@ -691,10 +691,22 @@ namespace eFundSolution
                 pbarMis.PerformStep();
                 dr["Profit"] = this.txtProfit.Text;
                 pbarMis.PerformStep();
-                dr.EndEdit();
-
-                
-                this.mISTableAdapter.Update(this.misDataSet);
+                try
+                {
+                    dr.EndEdit();
+                    this.mISTableAdapter.Update(this.misDataSet);
+                }//End of try
+                catch (Exception e1)
+                {
+                    // A change that dt or the database refused is undone; the shown values are kept.
+                    dr.CancelEdit();
+                    this.misDataSet.RejectChanges();
+                    MessageBox.Show(e1.ToString());
+                    pbarMis.Visible = false;
+                    lblMessage.Visible = false;
+                    this.Cursor = Cursors.Default;
+                    return;
+                }//End of catch exceptions
                 // AcceptChanges after Update marks the table as matching the database, so the same
                 // change is not sent again on the next save.
                 this.misDataSet.AcceptChanges();

@@ -315,6 +315,12 @@ namespace eFundSolution.Tests
             Driver.Find<TextBox>(entry, "txtUfminus").Text = "33.3333";
             CollectionAssert.AreEqual(new string[] { "Updated" }, Driver.Answering("OK", delegate { Driver.Click(entry, "btnUpdate"); }));
             Assert.AreEqual(Text(entry, "txtPayable"), SavedValue("Payable", "June.8"));
+
+            Driver.Scalar("DELETE FROM MIS WHERE BOSlNo = 'June.8'");
+            Driver.Click(entry, "btnEdit");
+            Assert.AreEqual(1, Driver.Answering("OK", delegate { Driver.Click(entry, "btnUpdate"); }).Count);
+            Assert.AreEqual("June.8", Text(entry, "txtBoSlNo"));
+            Assert.AreEqual(1L, Convert.ToInt64(Driver.Scalar("SELECT COUNT(*) FROM MIS WHERE AppNumber LIKE 'TST%'")));
         }
 
         [Test]
