@@ -69,40 +69,22 @@ namespace eFundSolution
         /// </summary>
         private void dtpDate_CloseUp(object sender, EventArgs e)
         {
-            string strMonth = "January";
-            string intMonth = "February";
-            string marMonth = "March";
-            string aprMonth = "April";
-            string mayMonth = "May";
-            string junMonth = "June";
-            string julMonth = "July";
-            string augMonth = "August";
-            string sepMonth = "September";
-            string octMonth = "October";
-            string novMonth = "November";
-            string decMonth = "December";
-
-            string Months;
-            DateTime CurrentDate = dtpDate.Value;
-            int stMonth = CurrentDate.Month;
-
             // Month number 1 to 12 becomes the full English month name, which then drives the
             // serial number through txtMonth_TextChanged.
-            Months = stMonth.ToString();
-            switch (Months)
+            switch (dtpDate.Value.Month)
             {
-                case "1": txtMonth.Text = strMonth; break;
-                case "2": txtMonth.Text = intMonth; break;
-                case "3": txtMonth.Text = marMonth; break;
-                case "4": txtMonth.Text = aprMonth; break;
-                case "5": txtMonth.Text = mayMonth; break;
-                case "6": txtMonth.Text = junMonth; break;
-                case "7": txtMonth.Text = julMonth; break;
-                case "8": txtMonth.Text = augMonth; break;
-                case "9": txtMonth.Text = sepMonth; break;
-                case "10": txtMonth.Text = octMonth; break;
-                case "11": txtMonth.Text = novMonth; break;
-                case "12": txtMonth.Text = decMonth; break;
+                case 1: txtMonth.Text = "January"; break;
+                case 2: txtMonth.Text = "February"; break;
+                case 3: txtMonth.Text = "March"; break;
+                case 4: txtMonth.Text = "April"; break;
+                case 5: txtMonth.Text = "May"; break;
+                case 6: txtMonth.Text = "June"; break;
+                case 7: txtMonth.Text = "July"; break;
+                case 8: txtMonth.Text = "August"; break;
+                case 9: txtMonth.Text = "September"; break;
+                case 10: txtMonth.Text = "October"; break;
+                case 11: txtMonth.Text = "November"; break;
+                case 12: txtMonth.Text = "December"; break;
             }
 
            
