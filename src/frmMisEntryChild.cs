@@ -149,30 +149,26 @@ namespace eFundSolution
         private void txtMonth_TextChanged(object sender, EventArgs e)
         {
             totalRecord = dt.Rows.Count;
-           string acMonth = this.txtMonth.Text.ToString();
+           string acMonth = this.txtMonth.Text;
             
             // Number and showNumb are only refreshed when rows exist, so after the table empties
             // they keep their old values, which the empty branch below does not use.
             if(totalRecord!=0)
             { 
-                Number = Convert.ToInt32(totalRecord);
+                Number = totalRecord;
                 showNumb = Number + 1;
                           
             }
             if (txtMonth.Text != "")
             {
-                string conMonthSlNo;
-
                 if (totalRecord != 0)
             {
-                conMonthSlNo = acMonth + "." + showNumb.ToString();
-                txtBoSlNo.Text = conMonthSlNo;
+                txtBoSlNo.Text = acMonth + "." + showNumb.ToString();
             }//End of if totalRecord!=0
             
                 else
                     {
-                        conMonthSlNo =acMonth + ".1";
-                        txtBoSlNo.Text = conMonthSlNo;
+                        txtBoSlNo.Text = acMonth + ".1";
 
                     }//End of else totalRecord!=0
 
@@ -189,7 +185,7 @@ namespace eFundSolution
         {
             if (txtAmount.Text != "")
             {
-                double amt = Convert.ToDouble(txtAmount.Text.ToString());
+                double amt = Convert.ToDouble(txtAmount.Text);
                 double entLPercent = (amt * 2.25)/100;
                 double brokg = amt - entLPercent;
                 txtBrokerage.Text = brokg.ToString();
@@ -204,7 +200,7 @@ namespace eFundSolution
         {
             if (txtBrokerage.Text!="")
             {
-                double brkg = Convert.ToDouble(txtBrokerage.Text.ToString());
+                double brkg = Convert.ToDouble(txtBrokerage.Text);
                 double Rcvble = (brkg * 2.25) / 100;
                 txtRecievable.Text = Rcvble.ToString();
                 txtUfminus.ReadOnly = false;
@@ -219,7 +215,7 @@ namespace eFundSolution
         {
             if (txtRecievable.Text!="")
             {
-                double rvble = Convert.ToDouble(txtRecievable.Text.ToString());
+                double rvble = Convert.ToDouble(txtRecievable.Text);
                 double serT = (rvble * 12.36) / 100;
                 txtServiceTax.Text = serT.ToString();
             }
@@ -233,8 +229,8 @@ namespace eFundSolution
         {
             if (txtServiceTax.Text!="")
             {
-                double servTax = Convert.ToDouble(txtServiceTax.Text.ToString());
-                double recTable = Convert.ToDouble(txtRecievable.Text.ToString());
+                double servTax = Convert.ToDouble(txtServiceTax.Text);
+                double recTable = Convert.ToDouble(txtRecievable.Text);
                 double net = recTable - servTax;
                 txtNet.Text = net.ToString();
             }
@@ -251,8 +247,8 @@ namespace eFundSolution
                 //does not have an affect if UFC- is not inserted, bc txtUfC- will be enabled only after Brokerage is shown.
                 double Ufcminus;
                 // Text that is not a number yet, such as "." while ".5" is typed, gives no payable.
-                if (!double.TryParse(txtUfminus.Text.ToString(), out Ufcminus)) { return; }
-                double brokage = Convert.ToDouble(txtBrokerage.Text.ToString());
+                if (!double.TryParse(txtUfminus.Text, out Ufcminus)) { return; }
+                double brokage = Convert.ToDouble(txtBrokerage.Text);
                 double BrokCalc = (brokage * Ufcminus) / 100;
                 txtPayable.Text = BrokCalc.ToString();
                     }//End of if
@@ -300,7 +296,7 @@ namespace eFundSolution
         {
             if (txtPayable.Text!="")
             {
-                double Pbl = Convert.ToDouble(this.txtPayable.Text.ToString());
+                double Pbl = Convert.ToDouble(this.txtPayable.Text);
                 double OtExp = (Pbl * 2)/100;
                 txtOtherExpenses.Text = OtExp.ToString();
             }
@@ -314,8 +310,8 @@ namespace eFundSolution
         {
             if (txtOtherExpenses.Text != "")
             {
-                double pBLp = Convert.ToDouble(this.txtPayable.Text.ToString());
-                double othEp = Convert.ToDouble(this.txtOtherExpenses.Text.ToString());
+                double pBLp = Convert.ToDouble(this.txtPayable.Text);
+                double othEp = Convert.ToDouble(this.txtOtherExpenses.Text);
                 double profit = pBLp - othEp;
                 txtProfit.Text = profit.ToString();
             }
@@ -395,8 +391,7 @@ namespace eFundSolution
                 // read when the month was filled plus one, as its serial does.
                 if (totalRecord == 0)
                 {
-                    int count = 1;
-                    dr["Number"] = count;
+                    dr["Number"] = 1;
                 }//End of if totalRecord==0
                 else
                 {
