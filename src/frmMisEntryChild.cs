@@ -106,9 +106,9 @@ namespace eFundSolution
                 c.Open();
 
                 string sqlQuery = "Select TranNumber,CName,SBName,FundName,SchemeName,Amount,ChequeNo,DDNo where TranNumber = @val";
-                SqlCommand ccc = new SqlCommand(sqlQuery, c);
+                SqlCommand cmd = new SqlCommand(sqlQuery, c);
 
-                SqlParameter p1 = ccc.Parameters.Add("@val", SqlDbType.VarChar, 25);
+                SqlParameter p1 = cmd.Parameters.Add("@val", SqlDbType.VarChar, 25);
                 p1.Value = tNumber;
                 // Rows.Find needs a primary key, so TranNumber is set as the key before the
                 // lookup; a transaction number that is not in the table gives a null row, and the
@@ -230,8 +230,8 @@ namespace eFundSolution
             if (txtServiceTax.Text!="")
             {
                 double servTax = Convert.ToDouble(txtServiceTax.Text);
-                double recTable = Convert.ToDouble(txtRecievable.Text);
-                double net = recTable - servTax;
+                double rcvble = Convert.ToDouble(txtRecievable.Text);
+                double net = rcvble - servTax;
                 txtNet.Text = net.ToString();
             }
         }//End of txtServiceTax
@@ -310,9 +310,9 @@ namespace eFundSolution
         {
             if (txtOtherExpenses.Text != "")
             {
-                double pBLp = Convert.ToDouble(this.txtPayable.Text);
-                double othEp = Convert.ToDouble(this.txtOtherExpenses.Text);
-                double profit = pBLp - othEp;
+                double Pbl = Convert.ToDouble(this.txtPayable.Text);
+                double OtExp = Convert.ToDouble(this.txtOtherExpenses.Text);
+                double profit = Pbl - OtExp;
                 txtProfit.Text = profit.ToString();
             }
         }//End of OtherExpenses changed
@@ -545,7 +545,7 @@ namespace eFundSolution
                 dtpDate.Text = dt.Rows[currentRecord]["Date"].ToString();
                 txtMonth.Text = dt.Rows[currentRecord]["Months"].ToString();
                 // The serial is set after the month, whose TextChanged handler writes a new one.
-                txtBoSlNo.Text = dt.Rows[currentRecord]["BOSLNo"].ToString();
+                txtBoSlNo.Text = dt.Rows[currentRecord]["BOSlNo"].ToString();
                 if (dt1 != "")
                 { dtpDate.Checked = true; }
 
