@@ -427,28 +427,18 @@ namespace eFundSolution
             // on with the wrong values.
             strConnect = System.Configuration.ConfigurationManager.ConnectionStrings["eFundSolution.Properties.Settings.EfundConnectionString"].ConnectionString;
 
-            string strTemp1, strTemp2, strTemp3;
             string[] strArray, strU, strP, strS;
 
             //split connection string
             strArray = strConnect.Split(';');
 
-            //get user id
-            strTemp1 = strArray[3];
-
-            //get password
-            strTemp2 = strArray[4];
-
-            //get server name
-            strTemp3 = strArray[0];
-
-            //split further
-            strU = strTemp1.Split('=');
+            //split further: user id, password and server name
+            strU = strArray[3].Split('=');
             // Only the text between the first and second '=' is kept. A value holding '=' or ';'
             // would be cut short, and an entry with no '=' throws IndexOutOfRangeException when
             // indexed with [1].
-            strP = strTemp2.Split('=');
-            strS = strTemp3.Split('=');
+            strP = strArray[4].Split('=');
+            strS = strArray[0].Split('=');
 
             strUser = strU[1];
             strPass = strP[1];
@@ -487,7 +477,7 @@ namespace eFundSolution
                     CrystalDecisions.CrystalReports.Engine.Database db;
                     CrystalDecisions.CrystalReports.Engine.Table tbl;
 
-                    TableLogOnInfo L = new TableLogOnInfo();
+                    TableLogOnInfo L;
                     // A new ReportDocument is made on each click and replaces the previous viewer
                     // source, which is closed first so that its engine job is released.
                     ReportDocument rpt = new ReportDocument();
@@ -557,7 +547,7 @@ namespace eFundSolution
                     CrystalDecisions.CrystalReports.Engine.Database db;
                     CrystalDecisions.CrystalReports.Engine.Table tbl;
 
-                    TableLogOnInfo L = new TableLogOnInfo();
+                    TableLogOnInfo L;
                     ReportDocument rpt = new ReportDocument();
 
                     string path = Application.StartupPath + "\\SubBroker.rpt";
@@ -614,7 +604,7 @@ namespace eFundSolution
                     CrystalDecisions.CrystalReports.Engine.Database db;
                     CrystalDecisions.CrystalReports.Engine.Table tbl;
 
-                    TableLogOnInfo L = new TableLogOnInfo();
+                    TableLogOnInfo L;
                     ReportDocument rpt = new ReportDocument();
 
                     string path = Application.StartupPath + "\\Trans.rpt";
@@ -678,7 +668,7 @@ namespace eFundSolution
                     CrystalDecisions.CrystalReports.Engine.Database db;
                     CrystalDecisions.CrystalReports.Engine.Table tbl;
 
-                    TableLogOnInfo L = new TableLogOnInfo();
+                    TableLogOnInfo L;
                     ReportDocument rpt = new ReportDocument();
 
                     string path = Application.StartupPath + "\\MIS.rpt";
@@ -728,18 +718,18 @@ namespace eFundSolution
             {
                 ParameterFields paraField = new ParameterFields();
 
-                ParameterField paraLName = new ParameterField();
+                ParameterField paraClient = new ParameterField();
 
                 // Parameter names must match the names defined in the .rpt file exactly. A
                 // mismatch leaves the report's own parameter unfilled.
-                paraLName.ParameterFieldName = "FirstName";
+                paraClient.ParameterFieldName = "FirstName";
 
-                ParameterDiscreteValue disLName = new ParameterDiscreteValue();
+                ParameterDiscreteValue disClient = new ParameterDiscreteValue();
 
-                disLName.Value = clientName;
+                disClient.Value = clientName;
 
-                paraLName.CurrentValues.Add(disLName);
-                paraField.Add(paraLName);
+                paraClient.CurrentValues.Add(disClient);
+                paraField.Add(paraClient);
 
                 // The whole parameter collection is replaced, so the parameters of the previous
                 // report do not carry over.
@@ -759,16 +749,16 @@ namespace eFundSolution
             {
                 ParameterFields paraField = new ParameterFields();
 
-                ParameterField paraLName = new ParameterField();
+                ParameterField paraBroker = new ParameterField();
 
-                paraLName.ParameterFieldName = "FName";
+                paraBroker.ParameterFieldName = "FName";
 
-                ParameterDiscreteValue disLName = new ParameterDiscreteValue();
+                ParameterDiscreteValue disBroker = new ParameterDiscreteValue();
 
-                disLName.Value = broker;
+                disBroker.Value = broker;
 
-                paraLName.CurrentValues.Add(disLName);
-                paraField.Add(paraLName);
+                paraBroker.CurrentValues.Add(disBroker);
+                paraField.Add(paraBroker);
 
                 crystalReportViewer1.ParameterFieldInfo = paraField;
 
@@ -786,16 +776,16 @@ namespace eFundSolution
             {
                 ParameterFields paraField = new ParameterFields();
 
-                ParameterField paraLName = new ParameterField();
+                ParameterField paraTrans = new ParameterField();
 
-                paraLName.ParameterFieldName = "Trans";
+                paraTrans.ParameterFieldName = "Trans";
 
-                ParameterDiscreteValue disLName = new ParameterDiscreteValue();
+                ParameterDiscreteValue disTrans = new ParameterDiscreteValue();
 
-                disLName.Value = tran;
+                disTrans.Value = tran;
 
-                paraLName.CurrentValues.Add(disLName);
-                paraField.Add(paraLName);
+                paraTrans.CurrentValues.Add(disTrans);
+                paraField.Add(paraTrans);
 
                 crystalReportViewer1.ParameterFieldInfo = paraField;
 
@@ -813,27 +803,27 @@ namespace eFundSolution
             {
                 ParameterFields paraField = new ParameterFields();
 
-                ParameterField paraLName = new ParameterField();
-                ParameterField paraSName = new ParameterField();
+                ParameterField paraStartDate = new ParameterField();
+                ParameterField paraEndDate = new ParameterField();
 
                 // These names contain spaces and must match MIS.rpt character for character.
-                paraLName.ParameterFieldName = "start date";
-                paraSName.ParameterFieldName = "end date";
+                paraStartDate.ParameterFieldName = "start date";
+                paraEndDate.ParameterFieldName = "end date";
 
-                ParameterDiscreteValue disLName = new ParameterDiscreteValue();
-                ParameterDiscreteValue disSName = new ParameterDiscreteValue();
+                ParameterDiscreteValue disStartDate = new ParameterDiscreteValue();
+                ParameterDiscreteValue disEndDate = new ParameterDiscreteValue();
 
                 // The dates are passed as the pickers' text in short date format, so the string
                 // follows the machine's culture. For example, 3 Feb 2007 may read "2/3/2007" or
                 // "03/02/2007".
-                disLName.Value = startDate;
-                disSName.Value = endDate;
+                disStartDate.Value = startDate;
+                disEndDate.Value = endDate;
 
-                paraLName.CurrentValues.Add(disLName);
-                paraSName.CurrentValues.Add(disSName);
+                paraStartDate.CurrentValues.Add(disStartDate);
+                paraEndDate.CurrentValues.Add(disEndDate);
 
-                paraField.Add(paraLName);
-                paraField.Add(paraSName);
+                paraField.Add(paraStartDate);
+                paraField.Add(paraEndDate);
 
                 crystalReportViewer1.ParameterFieldInfo = paraField;
 
